@@ -49,9 +49,7 @@ public class GolfGameManager : MonoBehaviour {
 		playing = false;
 		Cursor.lockState = CursorLockMode.None;
 		Cursor.visible = true;
-		GameObject musik;
-		musik = null;
-		musik = GameObject.Find ("Music(Clone)");
+		GameObject musik = GameObject.Find ("Music(Clone)");
 		if (musik != null)
 			musik.SendMessage ("Interstitial");
 		gameObject.SendMessage ("RemoveMenuIngame");
@@ -62,8 +60,7 @@ public class GolfGameManager : MonoBehaviour {
 		// Only raises the saved level, so replaying an earlier level never lowers progress.
 		if (PlayerPrefs.GetInt ("level") < Application.loadedLevel)
 			PlayerPrefs.SetInt ("level", Application.loadedLevel);
-		int _credits;
-		_credits = PlayerPrefs.GetInt ("Credits");
+		int _credits = PlayerPrefs.GetInt ("Credits");
 		// Level 3 awards 300 credits, on every clear.
 		_credits += (Application.loadedLevel + 0) * 100;
 		PlayerPrefs.SetInt ("Credits", _credits);

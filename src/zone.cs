@@ -13,8 +13,7 @@ public class zone : MonoBehaviour {
 	}
 	
 	public void OnTriggerStay (Collider col) {
-		Vector3 direction; 
-		direction = windIndicator.transform.forward;
+		Vector3 direction = windIndicator.transform.forward;
 		col.GetComponent<Rigidbody>().AddForce (direction * windPower, ForceMode.Force);
 	}
 }
