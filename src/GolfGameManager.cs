@@ -62,7 +62,7 @@ public class GolfGameManager : MonoBehaviour {
 			PlayerPrefs.SetInt ("level", Application.loadedLevel);
 		int _credits = PlayerPrefs.GetInt ("Credits");
 		// Level 3 awards 300 credits, on every clear.
-		_credits += (Application.loadedLevel + 0) * 100;
+		_credits += Application.loadedLevel * 100;
 		PlayerPrefs.SetInt ("Credits", _credits);
 		gameObject.SendMessage ("AddMenuCleared");
 	}
